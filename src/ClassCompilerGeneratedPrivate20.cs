@@ -14,7 +14,7 @@ public class ClassCompilerGeneratedPrivate20 : Il2CppObjectBase {
 
 	// Methods
 
-	public ClassCompilerGeneratedPrivate20(IntPtr a) : base(a) {
+	public ClassCompilerGeneratedPrivate20(IntPtr pointer) : base(pointer) {
 	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
