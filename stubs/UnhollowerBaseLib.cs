@@ -18,7 +18,7 @@ namespace UnhollowerBaseLib {
 		public static (string, string, string)[] Classes = { };
 
 		public static IntPtr GetIl2CppClass(string assembly, string nameSpace, string name) {
-			return (IntPtr)(Array.IndexOf(Classes, (assembly, nameSpace, name)) + 1);
+			return Array.IndexOf(Classes, (assembly, nameSpace, name)) + 1;
 		}
 
 		public static IntPtr il2cpp_class_get_type(IntPtr klass) {

@@ -6,7 +6,7 @@ int failed = 0;
 if (ClassCompilerGeneratedPrivate20.Il2CppType.Pointer != 2) {
 	failed++;
 }
-if (new ClassCompilerGeneratedPrivate20((IntPtr)7).Pointer != 7) {
+if (new ClassCompilerGeneratedPrivate20(7).Pointer != 7) {
 	failed++;
 }
 Console.WriteLine($"{2 - failed} passed, {failed} failed");
